@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.JScript;
+using Microsoft.JScript.Vsa;
+
+[Serializable()]
+public class Hello : Form, INeedEngine
+{
+	public object flag;
+
+	/// <summary>
+	/// Left out of serialization, so a deserialized form has a null engine until GetEngine creates
+	/// one.
+	/// </summary>
+	[NonSerialized()]
+	private VsaEngine engine;
+
+    private void InitFlag() {
+        flag = "flag:{EASYNETFRAMEWORK}";
+	}
+
+    public Hello()
+	{
+        InitFlag();
+        MessageBox.Show("Hello DotNet");
+		Text="Flag:{Where????}";
+	}
+
+	public virtual void OnExit(Object sender, EventArgs e)
+		{
+		}
+
+	VsaEngine INeedEngine.GetEngine()
+	{
+		// Casting to object forces a plain reference null check, bypassing any overloaded equality
+		// operator.
+		if ((object)engine == null)
+		{
+			engine = VsaEngine.CreateEngine();
+		}
+		return engine;
+	}
+
+	void INeedEngine.SetEngine(VsaEngine e)
+	{
+		engine = e;
+	}
+}
