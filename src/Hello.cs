@@ -26,6 +26,14 @@ public class Hello : Form, INeedEngine
 		Text="Flag:{Where????}";
 	}
 
+	[STAThread]
+	static void Main()
+	{
+		Hello h = new Hello();
+		Application.ApplicationExit += new EventHandler(h.OnExit);
+		Application.Run(h);
+	}
+
 	public virtual void OnExit(Object sender, EventArgs e)
 		{
 		}
