@@ -40,9 +40,7 @@ public class Hello : Form, INeedEngine
 
 	VsaEngine INeedEngine.GetEngine()
 	{
-		// Casting to object forces a plain reference null check, bypassing any overloaded equality
-		// operator.
-		if ((object)engine == null)
+		if (engine == null)
 		{
 			engine = VsaEngine.CreateEngine();
 		}
